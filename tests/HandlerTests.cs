@@ -1,0 +1,45 @@
+using CefSharp;
+using KioskBrowser2;
+using Xunit;
+
+public class HandlerTests
+{
+    class MenuModel : IMenuModel
+    {
+        public bool Cleared;
+
+        public bool Clear()
+        {
+            Cleared = true;
+            return true;
+        }
+    }
+
+    [Fact]
+    public void FileDialogIsHandledSoNoneAppears()
+    {
+        IDialogHandler handler = new DialogHandler();
+        Assert.True(handler.OnFileDialog(null, null, CefFileDialogMode.Open, "Open", "", null, 0, null));
+    }
+
+    [Fact]
+    public void PopupOpensAsNewPageAndIsCancelled()
+    {
+        MyLifeSpanHandler handler = new MyLifeSpanHandler();
+        string opened = null;
+        handler.OpenNewPage += s => opened = s;
+        bool noJavascriptAccess = false;
+        IWebBrowser newBrowser;
+        Assert.True(((ILifeSpanHandler)handler).OnBeforePopup(null, null, null, "https://example.org/", "", WindowOpenDisposition.NewPopup, true, null, null, null, ref noJavascriptAccess, out newBrowser));
+        Assert.Equal("https://example.org/", opened);
+        Assert.Null(newBrowser);
+    }
+
+    [Fact]
+    public void ContextMenuIsCleared()
+    {
+        MenuModel model = new MenuModel();
+        ((IContextMenuHandler)new MenuHandler()).OnBeforeContextMenu(null, null, null, null, model);
+        Assert.True(model.Cleared);
+    }
+}
