@@ -7,7 +7,12 @@ namespace KioskBrowser2
     {
         bool IDialogHandler.OnFileDialog(IWebBrowser browserControl, IBrowser browser, CefFileDialogMode mode, string title, string defaultFilePath, List<string> acceptFilters, int selectedAcceptFilter, IFileDialogCallback callback)
         {
-            // Returning true marks the dialog as handled, so none appears.
+            // Cancelling ends the page's request and releases the callback; returning true marks the
+            // dialog as handled, so none appears.
+            using (callback)
+            {
+                callback.Cancel();
+            }
             return true;
         }
     }

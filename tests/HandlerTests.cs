@@ -15,11 +15,30 @@ public class HandlerTests
         }
     }
 
+    class FileDialogCallback : IFileDialogCallback
+    {
+        public bool Cancelled;
+        public bool Disposed;
+
+        public void Cancel()
+        {
+            Cancelled = true;
+        }
+
+        public void Dispose()
+        {
+            Disposed = true;
+        }
+    }
+
     [Fact]
-    public void FileDialogIsHandledSoNoneAppears()
+    public void FileDialogIsHandledAndCancelledSoNoneAppears()
     {
         IDialogHandler handler = new DialogHandler();
-        Assert.True(handler.OnFileDialog(null, null, CefFileDialogMode.Open, "Open", "", null, 0, null));
+        FileDialogCallback callback = new FileDialogCallback();
+        Assert.True(handler.OnFileDialog(null, null, CefFileDialogMode.Open, "Open", "", null, 0, callback));
+        Assert.True(callback.Cancelled);
+        Assert.True(callback.Disposed);
     }
 
     [Fact]

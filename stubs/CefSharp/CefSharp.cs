@@ -1,5 +1,6 @@
 // Stand-in for CefSharp.Wpf, which the NuGet registry here does not serve: no engine runs and
 // nothing is rendered. It holds only the members KioskBrowser2 uses, under CefSharp's own names.
+using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
@@ -12,11 +13,15 @@ namespace CefSharp
     public interface IPopupFeatures { }
     public interface IWindowInfo { }
     public interface IBrowserSettings { }
-    public interface IFileDialogCallback { }
     public interface IContextMenuParams { }
     public interface IRequestHandler { }
     public enum CefFileDialogMode { Open }
     public enum WindowOpenDisposition { NewPopup }
+
+    public interface IFileDialogCallback : IDisposable
+    {
+        void Cancel();
+    }
 
     public interface IDialogHandler
     {
