@@ -16,7 +16,7 @@ namespace KioskBrowser2
 
         public MainWindow()
         {
-            this.Closing += new CancelEventHandler(Window1_Closing);
+            this.Closing += new CancelEventHandler(MainWindow_Closing);
             myHandler = new MyLifeSpanHandler();
             myHandler.OpenNewPage += OnOpenNewPage;
             InitializeComponent();
@@ -25,7 +25,7 @@ namespace KioskBrowser2
             OpenNewTab("https://www.youtube.com/watch?v=fAanHgFeM_M#t=2m07s", false);
         }
 
-        private void Window1_Closing(object sender, CancelEventArgs e) { }
+        private void MainWindow_Closing(object sender, CancelEventArgs e) { }
 
         private void OpenNewTab(string address, bool closable)
         {
