@@ -58,10 +58,10 @@ namespace KioskBrowser2
             ((ChromiumWebBrowser)sender).ShowDevTools();
         }
 
-        private void OnOpenNewPage(string s)
+        private void OnOpenNewPage(string address)
         {
             // Invoke runs tab creation on the UI thread, which WPF controls require.
-            this.Dispatcher.Invoke(() => OpenNewTab(s, true));
+            this.Dispatcher.Invoke(() => OpenNewTab(address, true));
         }
     }
 }
